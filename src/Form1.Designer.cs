@@ -1,5 +1,3 @@
-using System;
-
 using System.Runtime.CompilerServices;
 
 using System.Windows.Forms;
@@ -849,17 +847,15 @@ namespace fkc
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = this.Button1_Click;
-
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= EventHandler;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += EventHandler;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
