@@ -219,7 +219,7 @@ namespace fkc
             Panel3.Size = new System.Drawing.Size(511, 25);
             Panel3.TabIndex = 12;
             Label3.AutoSize = true;
-            Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             Label3.ForeColor = System.Drawing.Color.White;
             Label3.Location = new System.Drawing.Point(207, 0);
             Label3.Name = "Label3";
@@ -328,7 +328,7 @@ namespace fkc
             Button1.UseVisualStyleBackColor = true;
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(54)))), ((int)(((byte)(54)))));
+            BackColor = System.Drawing.Color.FromArgb(54, 54, 54);
             ClientSize = new System.Drawing.Size(514, 391);
             Controls.Add(Button1);
             Controls.Add(Label5);
