@@ -10,8 +10,6 @@ using System.Windows.Forms;
 
 
 
-using System.Security.Cryptography;
-
 using Microsoft.VisualBasic;
 
 
